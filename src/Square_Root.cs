@@ -16,7 +16,9 @@ class Square_Root
     System.Console.Write( "Enter a number: " ) ;
 
     //we declared "val" up top, so this input gives "val" a value as well:
-    val = System.Convert.ToDouble( System.Console.ReadLine() ) ;
+    // text that is no number counts as negative, so it is asked for again
+    try { val = System.Convert.ToDouble( System.Console.ReadLine() ) ; }
+    catch ( System.FormatException ) { val = -1 ; }
     // Zero counts as valid because only values below zero are rejected; NaN also passes, since any
     // comparison with NaN is false.
     valid = !(val < 0);
