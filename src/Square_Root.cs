@@ -26,7 +26,6 @@ class Square_Root
      {
       System.Console.WriteLine( "Please enter a positive number!" );
      }
-    valid = !(val < 0);
    }
   while ( !valid );
 
